@@ -37,10 +37,6 @@ namespace ProductInfos
         //ProductVersion part
         public const string g_sAssemblyVersionMajor = "2";
         public const string g_sAssemblyVersionMinor = "5";
-        /// <summary>
-        /// The file version below repeats 2.5.17 as a literal, so changing major, minor or patch
-        /// here means editing it too.
-        /// </summary>
         public const string g_sAssemblyVersionPatch = "17";
 
         //ProductVersion ConcatResult
@@ -54,7 +50,7 @@ namespace ProductInfos
         ///<summary>
         /// Define the build version
         ///</summary>
-        public const string g_sAssemblyFileVersion = "2.5.17" + ".43484";
+        public const string g_sAssemblyFileVersion = g_sAssemblyVersion + ".43484";
 
         ///<summary>
         ///Define the AppUserModel Unique Identifier, 
